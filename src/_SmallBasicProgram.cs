@@ -30,7 +30,7 @@ sealed class _SmallBasicProgram
 			TextWindow.WriteLine("Enter the first letter of temperature type to be converted, then press enter. ");
 			TextWindow.Write("(Celsius = C or Fahrenheit = F): ");
 			type = TextWindow.Read();
-			if (Primitive.ConvertToBoolean(Primitive.op_Or(type == "F", "f")))
+			if (Primitive.ConvertToBoolean(Primitive.op_Or(type == "F", type == "f")))
 			{
 				TextWindow.Write("Enter temperature in Fahrenheit, then press enter: ");
 				fahr = TextWindow.ReadNumber();
@@ -41,7 +41,7 @@ sealed class _SmallBasicProgram
 				// Leaving here skips the error message at the end of the loop body.
 				break;
 			}
-			if (Primitive.ConvertToBoolean(Primitive.op_Or(type == "C", "c")))
+			if (Primitive.ConvertToBoolean(Primitive.op_Or(type == "C", type == "c")))
 			{
 				TextWindow.Write("Enter temperature in Celsius, then press enter: ");
 				celsius1 = TextWindow.ReadNumber();

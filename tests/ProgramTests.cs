@@ -16,10 +16,11 @@ public class ProgramTests
 	[Fact]
 	public void ConvertsBothWaysAndAsksAgainAfterAnyOtherEntry()
 	{
-		Assert.Contains("Temperature in Celsius is 100\n", Run("F\n212\n\n"));
-		Assert.Contains("Temperature in Fahrenheit is 98.6\n", Run("C\n37\n\n"));
-		var output = Run("f\nC\n100\n\n");
+		Assert.Contains("Celsius is 100\n", Run("F\n212\n\n"));
+		Assert.Contains("Fahrenheit is 98.6\n", Run("C\n37\n\n"));
+		Assert.Contains("Fahrenheit is 212\n", Run("c\n100\n\n"));
+		var output = Run("x\nf\n212\n\n");
 		Assert.Contains("Error: Invalid Entry.  Please Try Again\nThe following entry is case sensitive.", output);
-		Assert.Contains("Temperature in Fahrenheit is 212\n", output);
+		Assert.Contains("Celsius is 100\n", output);
 	}
 }
