@@ -36,8 +36,8 @@ sealed class _SmallBasicProgram
 				fahr = TextWindow.ReadNumber();
 				// Subtract the 32 offset before scaling by 5/9; for example, 212 gives 5 * 180 / 9
 				// = 100.
-				celsius = (Primitive)5 * (fahr - 32) / 9;
-				TextWindow.WriteLine((Primitive)"Temperature in Celsius is " + celsius);
+				celsius = 5 * (fahr - 32) / 9;
+				TextWindow.WriteLine("Temperature in Celsius is " + celsius);
 				// Leaving here skips the error message at the end of the loop body.
 				break;
 			}
@@ -47,7 +47,7 @@ sealed class _SmallBasicProgram
 				celsius1 = TextWindow.ReadNumber();
 				// Scale by 1.8 before adding the offset; for example, 100 gives 180 + 32 = 212.
 				fahr1 = celsius1 * 1.8 + 32;
-				TextWindow.WriteLine((Primitive)"Temperature in Fahrenheit is " + fahr1);
+				TextWindow.WriteLine("Temperature in Fahrenheit is " + fahr1);
 				break;
 			}
 			TextWindow.WriteLine("Error: Invalid Entry.  Please Try Again");
